@@ -82,6 +82,7 @@ namespace CSReporter {
 		internal System.Windows.Forms.RadioButton DirectRadioButton;
 		internal System.Windows.Forms.RadioButton AgwpeRadioButton;
 		internal System.Windows.Forms.TabPage StatusLabelsTabPage;
+		internal System.Windows.Forms.DataGridView statusLabelsDataGridView;
 		internal System.Windows.Forms.FolderBrowserDialog DataFolderDialog;
 		private System.Windows.Forms.TextBox callSignTextBox;
 		private System.Windows.Forms.Label label17;
@@ -215,6 +216,7 @@ namespace CSReporter {
 			this.DirectRadioButton = new System.Windows.Forms.RadioButton();
 			this.AgwpeRadioButton = new System.Windows.Forms.RadioButton();
 			this.StatusLabelsTabPage = new System.Windows.Forms.TabPage();
+			this.statusLabelsDataGridView = new System.Windows.Forms.DataGridView();
 			this.DataFolderDialog = new System.Windows.Forms.FolderBrowserDialog();
 			this.toolTip = new System.Windows.Forms.ToolTip(this.components);
 			this.configDataSet = new CSReporter.configDataSet();
@@ -239,6 +241,7 @@ namespace CSReporter {
 			this.Panel1.SuspendLayout();
 			this.GroupBox2.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.configDataSet)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.statusLabelsDataGridView)).BeginInit();
 			this.SuspendLayout();
 			//
 			//Cancel_Button
@@ -1271,12 +1274,28 @@ namespace CSReporter {
 			//StatusLabelsTabPage
 			//
 			this.StatusLabelsTabPage.BackColor = System.Drawing.Color.Transparent;
+			this.StatusLabelsTabPage.Controls.Add(this.statusLabelsDataGridView);
 			this.StatusLabelsTabPage.Location = new System.Drawing.Point(4, 22);
 			this.StatusLabelsTabPage.Name = "StatusLabelsTabPage";
 			this.StatusLabelsTabPage.Size = new System.Drawing.Size(640, 337);
 			this.StatusLabelsTabPage.TabIndex = 2;
 			this.StatusLabelsTabPage.Text = "Status Labels";
 			this.StatusLabelsTabPage.UseVisualStyleBackColor = true;
+			//
+			//statusLabelsDataGridView
+			//
+			this.statusLabelsDataGridView.AllowUserToAddRows = false;
+			this.statusLabelsDataGridView.AllowUserToDeleteRows = false;
+			this.statusLabelsDataGridView.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+			this.statusLabelsDataGridView.ColumnCount = 5;
+			this.statusLabelsDataGridView.Columns[0].HeaderText = "Status Label";
+			this.statusLabelsDataGridView.Columns[1].HeaderText = "Red";
+			this.statusLabelsDataGridView.Columns[2].HeaderText = "Yellow";
+			this.statusLabelsDataGridView.Columns[3].HeaderText = "Green";
+			this.statusLabelsDataGridView.Columns[4].HeaderText = "White";
+			this.statusLabelsDataGridView.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.statusLabelsDataGridView.Name = "statusLabelsDataGridView";
+			this.statusLabelsDataGridView.TabIndex = 0;
 			//
 			//toolTip
 			//
@@ -1333,6 +1352,7 @@ namespace CSReporter {
 			this.GroupBox2.ResumeLayout(false);
 			this.GroupBox2.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.configDataSet)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.statusLabelsDataGridView)).EndInit();
 			this.ResumeLayout(false);
 
 		}

@@ -287,8 +287,16 @@ namespace CSReporter
 			longitudeTextBox.Text =					new Coordinate(Properties.Settings.Default.StationLongitude).ToDecMinuteString();
 		}
 
+		/// <summary>
+		/// One row a category: its name (Status1 .. Status16) and its Red, Yellow, Green and White
+		/// texts (Status1R .. Status16W).
+		/// </summary>
 		private void StatusLabelsInit() {
-
+			statusLabelsDataGridView.Rows.Clear();
+			for (int i = 1; i <= 16; i++) {
+				statusLabelsDataGridView.Rows.Add(Properties.Settings.Default["Status" + i], Properties.Settings.Default["Status" + i + "R"],
+					Properties.Settings.Default["Status" + i + "Y"], Properties.Settings.Default["Status" + i + "G"], Properties.Settings.Default["Status" + i + "W"]);
+			}
 		}
 
 		private void DataStorageUpdate() {
@@ -351,7 +359,14 @@ namespace CSReporter
 		}
 
 		private void StatusLabelsUpdate() {
-
+			statusLabelsDataGridView.EndEdit();
+			string[] suffixes = { "", "R", "Y", "G", "W" };
+			for (int i = 1; i <= 16; i++) {
+				for (int column = 0; column < suffixes.Length; column++) {
+					object label = statusLabelsDataGridView.Rows[i - 1].Cells[column].Value;
+					Properties.Settings.Default["Status" + i + suffixes[column]] = label == null ? "" : label.ToString().Trim();
+				}
+			}
 		}
 
 		#endregion

@@ -228,6 +228,17 @@ namespace CSReporter
 
         private void DataFilesToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // The chosen file's folder becomes the data directory, now and at the next start.
+            mainOpenFileDialog.Filter = "Data File (esp_data.sdf)|esp_data.sdf";
+            mainOpenFileDialog.FileName = "esp_data.sdf";
+            if (mainOpenFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                Properties.Settings.Default.DataDir = Path.GetDirectoryName(mainOpenFileDialog.FileName);
+                Properties.Settings.Default.Save();
+                AppDomain.CurrentDomain.SetData("DataDirectory", Properties.Settings.Default.DataDir);
+                this.tbMessageTableAdapter.FillByType(this.esp_dataCEDataSet.tbMessage, selectedMessageFolder);
+                this.ReloadReportDataToolStripMenuItem_Click(this, null);
+            }
         }
 
         private void SQLDatabaseToolStripMenuItem_Click(object sender, EventArgs e)
@@ -415,7 +426,7 @@ namespace CSReporter
         #region "CSR Clicked"
         private void printToolStripButton_Click(object sender, EventArgs e)
         {
-            PrintDialog.ShowDialog();
+            PrintDocument.Print();
         }
 
         private void ExitToolStripMenuItem_Click(object sender, EventArgs e)
@@ -906,6 +917,7 @@ namespace CSReporter
         {
             if (Properties.Settings.Default.FtpKmlPublish & Properties.Settings.Default.FtpKmlHost.Trim().Length > 0 & Properties.Settings.Default.FtpKmlPath.Trim().Length > 0 & Properties.Settings.Default.FtpKmlUser.Trim().Length > 0 & Properties.Settings.Default.FtpKmlPassword.Trim().Length > 0)
             {
+                KmlUpload.Run(BackgroundWorker1);
             }
         }
 
@@ -1093,6 +1105,9 @@ namespace CSReporter
                 newMessageToolStripButton.Enabled = true;
                 replyToolStripButton.Enabled = true;
                 forwardToolStripButton.Enabled = true;
+                // "Transmit Beacon on Startup" starts beaconing as a click on the beacon button would.
+                if (Properties.Settings.Default.BeaconOnStart & !beaconTimer.Enabled)
+                    beaconToolStripButton_Click(this, null);
             }));
         }
 
@@ -2271,6 +2286,9 @@ namespace CSReporter
             // BackgroundWorker1
             //
             this.BackgroundWorker1.WorkerReportsProgress = true;
+            this.BackgroundWorker1.DoWork += new System.ComponentModel.DoWorkEventHandler(this.BackgroundWorker1_DoWork);
+            this.BackgroundWorker1.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.BackgroundWorker1_ProgressChanged);
+            this.BackgroundWorker1.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.BackgroundWorker1_RunWorkerCompleted);
             //
             // tabControl1
             //

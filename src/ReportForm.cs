@@ -317,7 +317,7 @@ namespace CSReporter
             StreetNumberTextBox.Clear();
             StreetDirComboBox.SelectedIndex = -1;
             StreetNameTextBox.Clear();
-            StreetTypeComboBox.SelectedItem = -1;
+            StreetTypeComboBox.Text = "";
             CityTextBox.Clear();
             CrossRoad1TextBox.Clear();
             CrossRoad2TextBox.Clear();
@@ -502,13 +502,13 @@ namespace CSReporter
             {
                 // Taken once so the index entry and the status row carry the same time.
                 reportTime = DateTime.Now;
-                repKey = GetReportID(StationTextBox.Text, IncidentTimeTextBox.Text, reportTime);
+                repKey = GetReportID(StationTextBox.Text, GetStatusCode(), reportTime);
 
                 // Arguments are positional and must follow the parameter order of the typed row
                 // method. GetStatusCode runs here, before ClearReportData resets every group to
                 // White; reversing that order would save an all-White code.
                 this.esp_dataCEDataSet.tbStatusReport.AddtbStatusReportRow(StationTextBox.Text,
-                        GetStatusCode(), reportTime, DetailRichTextBox.Text, repKey, false, "", DateTime.Now,
+                        GetStatusCode(), reportTime, DetailRichTextBox.Text, repKey, false, "", IncidentTimeTextBox.Text,
                         StreetNumberTextBox.Text, StreetDirComboBox.Text, StreetNameTextBox.Text, StreetTypeComboBox.Text,
                         CityTextBox.Text, ltd.ToDegrees(), lng.ToDegrees(), CrossRoad1TextBox.Text, CrossRoad2TextBox.Text);
                 // Writes only the status table; the index row was already written inside
@@ -737,6 +737,7 @@ namespace CSReporter
             // non-blank.
             if (Properties.Settings.Default.FtpKmlPublish & Properties.Settings.Default.FtpKmlHost.Trim().Length > 0 & Properties.Settings.Default.FtpKmlPath.Trim().Length > 0 & Properties.Settings.Default.FtpKmlUser.Trim().Length > 0 & Properties.Settings.Default.FtpKmlPassword.Trim().Length > 0)
             {
+                KmlUpload.Run(BackgroundWorker1);
             }
         }
 
@@ -2256,6 +2257,9 @@ namespace CSReporter
             // BackgroundWorker1
             //
             this.BackgroundWorker1.WorkerReportsProgress = true;
+            this.BackgroundWorker1.DoWork += new System.ComponentModel.DoWorkEventHandler(this.BackgroundWorker1_DoWork);
+            this.BackgroundWorker1.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.BackgroundWorker1_ProgressChanged);
+            this.BackgroundWorker1.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.BackgroundWorker1_RunWorkerCompleted);
             //
             // esp_dataCEDataSet
             //
