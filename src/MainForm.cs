@@ -1258,6 +1258,13 @@ namespace CSReporter
             tbMessageTableAdapter.Update(this.esp_dataCEDataSet.tbMessage);
         }
 
+        private void tbMessage_RowDeleted(object sender, DataRowChangeEventArgs e)
+        {
+            // Mono's grid deletes the row without raising UserDeletedRow, so the deletion is
+            // written back when the message table reports it.
+            tbMessageTableAdapter.Update(this.esp_dataCEDataSet.tbMessage);
+        }
+
         private void newMessageToolStripButton_Click(object sender, EventArgs e)
         {
             // Send new message
@@ -2421,6 +2428,7 @@ namespace CSReporter
             this.tbMessageDataGridView.Size = new Size(617, 465);
             this.tbMessageDataGridView.TabIndex = 0;
             this.tbMessageDataGridView.UserDeletedRow += new DataGridViewRowEventHandler(this.tbMessageDataGridView_UserDeletedRow);
+            this.esp_dataCEDataSet.tbMessage.RowDeleted += new DataRowChangeEventHandler(this.tbMessage_RowDeleted);
             //
             // ViaList
             //

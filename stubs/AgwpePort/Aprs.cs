@@ -128,13 +128,13 @@ namespace AgwpePort.Aprs
         public string ToDecMinuteString()
         {
             int degrees;
-            double minutes;
-            Split(1000, out degrees, out minutes);
+            decimal minutes;
+            Split(3, out degrees, out minutes);
             return (Degrees < 0 ? "-" : "") + degrees + " " + minutes.ToString("0.000", CultureInfo.InvariantCulture);
         }
 
         /// <summary>
-        /// An APRS latitude, such as "3211.95N".
+        /// An APRS latitude, such as "3211.95N" for 32 11.945.
         /// </summary>
         public string ToAprsLatString()
         {
@@ -142,7 +142,7 @@ namespace AgwpePort.Aprs
         }
 
         /// <summary>
-        /// An APRS longitude, such as "11052.39W".
+        /// An APRS longitude, such as "11052.39W" for -110 52.393.
         /// </summary>
         public string ToAprsLonString()
         {
@@ -152,22 +152,17 @@ namespace AgwpePort.Aprs
         private string Aprs(string degreeFormat, char hemisphere)
         {
             int degrees;
-            double minutes;
-            Split(100, out degrees, out minutes);
+            decimal minutes;
+            Split(2, out degrees, out minutes);
             return degrees.ToString(degreeFormat) + minutes.ToString("00.00", CultureInfo.InvariantCulture) + hemisphere;
         }
 
-        // Whole degrees and minutes rounded to 1/scale, carried into the degrees at 60.
-        private void Split(int scale, out int degrees, out double minutes)
+        // Whole degrees and the minutes as shown (to a thousandth), rounded to the given decimals.
+        private void Split(int decimals, out int degrees, out decimal minutes)
         {
-            double value = Math.Abs(Degrees);
-            degrees = (int)Math.Floor(value);
-            minutes = Math.Round((value - degrees) * 60 * scale) / scale;
-            if (minutes >= 60)
-            {
-                degrees++;
-                minutes -= 60;
-            }
+            decimal total = Math.Round(Math.Round((decimal)Math.Abs(Degrees) * 60, 3), decimals, MidpointRounding.AwayFromZero);
+            degrees = (int)(total / 60);
+            minutes = total - degrees * 60;
         }
     }
 }

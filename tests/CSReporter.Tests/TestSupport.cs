@@ -117,6 +117,18 @@ namespace CSReporter.Tests
         }
 
         /// <summary>
+        /// Chooses a file in an open or save dialog: its type (1-based, as FilterIndex) and its
+        /// full path.
+        /// </summary>
+        public static void ChooseFile(Form dialog, int filterIndex, string path)
+        {
+            ComboBox[] boxes = dialog.Controls.OfType<ComboBox>().Where(box => box.GetType() == typeof(ComboBox)).ToArray();
+            boxes[0].SelectedIndex = filterIndex - 1;
+            boxes[1].Text = path;
+            dialog.Controls.OfType<Button>().First(button => button.Text == "Save" || button.Text == "Open").PerformClick();
+        }
+
+        /// <summary>
         /// Closes a message box with the given answer.
         /// </summary>
         public static void Reply(Form messageBox, DialogResult answer)
