@@ -42,7 +42,7 @@ namespace CSReporter
 
         public string ToCall
         {
-            get { return ToTextBox.Text.Trim(); }
+            get { return ToTextBox.Text.Trim().ToUpper(); }
         }
 
         public string ViaList
@@ -76,7 +76,7 @@ namespace CSReporter
             {
                 number++;
                 MessageID[i] = number.ToString();
-                Messages[i] = ":" + ToCall.ToUpper().PadRight(9, ' ') + ":" + text.Substring(i * MaxMessageText, Math.Min(MaxMessageText, text.Length - i * MaxMessageText)) + "{" + MessageID[i];
+                Messages[i] = ":" + ToCall.PadRight(9, ' ') + ":" + text.Substring(i * MaxMessageText, Math.Min(MaxMessageText, text.Length - i * MaxMessageText)) + "{" + MessageID[i];
             }
             lastMessageNumber = number;
             this.DialogResult = DialogResult.OK;

@@ -162,6 +162,44 @@ namespace CSReporter.Tests
         }
 
         [Fact]
+        public void ForwardFillsInTheTextAndCancelSendsNothing()
+        {
+            TestSupport.Sql("INSERT INTO tbMessage (TimeHeard, FromCall, ToCall, Message, Type, MessageID) VALUES ('2026-12-01 10:00:00', 'K1ABC', 'N0CALL', 'road closed', 0, '12')");
+            Connect();
+            TestSupport.Get<TabControl>(main, "tabControl1").SelectedIndex = 1;
+            Application.DoEvents();
+            TestSupport.Get<DataGridView>(main, "tbMessageDataGridView").Rows[0].Selected = true;
+            string text = null, toCall = null;
+
+            TestSupport.Answering(() => Button("forwardToolStripButton").PerformClick(), form =>
+            {
+                MessageForm forward = (MessageForm)form;
+                text = forward.MessageTextBox.Text;
+                toCall = forward.ToCall;
+                forward.CancelButton1.PerformClick();
+            });
+
+            Assert.Equal("road closed", text);
+            Assert.Equal("", toCall);
+            Application.DoEvents();
+            Assert.Empty(host.Sent);
+        }
+
+        [Fact]
+        public void ExitClosesTheWindowAndReleasesTheConnection()
+        {
+            Connect();
+            AgwpePort.AgwpePort port = TestSupport.Get<AgwpePort.AgwpePort>(main, "agwpePort");
+
+            main.ExitToolStripMenuItem.PerformClick();
+            Application.DoEvents();
+
+            Assert.False(main.Visible);
+            Assert.False(port.IsOpen());
+            main = null;
+        }
+
+        [Fact]
         public void BeaconCarriesThePositionAndPhgOrTheStatusText()
         {
             Properties.Settings.Default.BeaconText = "EOC net";

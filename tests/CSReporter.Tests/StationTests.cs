@@ -1,0 +1,92 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace CSReporter.Tests
+{
+    public class StationTests
+    {
+        private static string[] Stations()
+        {
+            return TestSupport.Query("SELECT Station FROM tbStation ORDER BY Station").Rows.Cast<System.Data.DataRow>().Select(row => (string)row[0]).ToArray();
+        }
+
+        [Fact]
+        public void EditStationsAddsAndDeletesAndTheReportFormCompletesThem()
+        {
+            TestSupport.NewDataDirectory();
+            TestSupport.Sql("INSERT INTO tbStation (Station) VALUES ('K1ABC')");
+            MainForm main = TestSupport.StartMainForm();
+
+            TestSupport.Answering(() => main.EditStationsToolStripMenuItem.PerformClick(), form =>
+            {
+                BindingSource stations = TestSupport.Get<BindingSource>(form, "tbStationBindingSource");
+                foreach (string station in new[] { "K2DEF", "K3GHI" })
+                {
+                    ((System.Data.DataRowView)stations.AddNew())["Station"] = station;
+                    stations.EndEdit();
+                }
+                stations.RemoveAt(0);
+                ((EditStationsDialog)form).OK_Button.PerformClick();
+            });
+
+            Assert.Equal(new[] { "K2DEF", "K3GHI" }, Stations());
+            ReportForm report = new ReportForm(main);
+            report.Show();
+            Assert.Equal(new[] { "K2DEF", "K3GHI" }, report.StationTextBox.AutoCompleteCustomSource.Cast<string>());
+            report.Close();
+            main.Close();
+        }
+
+        [Fact]
+        public void CancelStoresNothing()
+        {
+            TestSupport.NewDataDirectory();
+            MainForm main = TestSupport.StartMainForm();
+
+            TestSupport.Answering(() => main.EditStationsToolStripMenuItem.PerformClick(), form =>
+            {
+                ((EditStationsDialog)form).AddNewStation("K2DEF");
+                ((EditStationsDialog)form).Cancel_Button.PerformClick();
+            });
+
+            Assert.Empty(Stations());
+            main.Close();
+        }
+
+        /// <summary>
+        /// An unknown station typed in the report form is offered to the station editor, filled
+        /// in, and after OK it is stored and completes.
+        /// </summary>
+        [Fact]
+        public void UnknownStationIsOfferedToTheEditor()
+        {
+            TestSupport.NewDataDirectory();
+            MainForm main = TestSupport.StartMainForm();
+            ReportForm report = new ReportForm(main);
+            report.Show();
+            report.StationTextBox.Text = "K9XYZ";
+            string filledIn = null;
+
+            var shown = TestSupport.Answering(() => TestSupport.Call(report, "StationTextBox_Leave", report, EventArgs.Empty), form =>
+            {
+                EditStationsDialog editor = form as EditStationsDialog;
+                if (editor == null)
+                {
+                    TestSupport.Reply(form, DialogResult.Yes);
+                    return;
+                }
+                filledIn = (string)editor.StationDataGridView.Rows[0].Cells[0].Value;
+                editor.OK_Button.PerformClick();
+            });
+
+            Assert.Equal(new[] { "Unknown Station", "Edit Stations" }, shown);
+            Assert.Equal("K9XYZ", filledIn);
+            Assert.Equal(new[] { "K9XYZ" }, Stations());
+            Assert.Contains("K9XYZ", report.StationTextBox.AutoCompleteCustomSource.Cast<string>());
+            report.Close();
+            main.Close();
+        }
+    }
+}
