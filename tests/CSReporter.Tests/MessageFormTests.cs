@@ -14,7 +14,7 @@ namespace CSReporter.Tests
         {
             TestSupport.NewDataDirectory();
             Properties.Settings.Default.CallSign = "N0CALL";
-            TestSupport.Sql("INSERT INTO tbMessage (FromCall, ToCall, Message, Type, MessageID) VALUES ('N0CALL', 'K1ABC', 'old', 2, '41')");
+            TestSupport.Sql("INSERT INTO tbMessage (FromCall, ToCall, Message, Type, MessageID) VALUES ('N0CALL', 'K1ABC', 'old', 2, '500')");
             MessageForm form = new MessageForm("", new string('a', 67) + new string('b', 33));
             form.Show();
             form.ToTextBox.Text = "k1abc";
@@ -23,8 +23,8 @@ namespace CSReporter.Tests
 
             Assert.Equal("K1ABC", form.ToCall);
             Assert.Equal("WIDE1-1,WIDE2-1", form.ViaList);
-            Assert.Equal(new[] { ":K1ABC    :" + new string('a', 67) + "{42", ":K1ABC    :" + new string('b', 33) + "{43" }, form.Messages);
-            Assert.Equal(new[] { "42", "43" }, form.MessageID);
+            Assert.Equal(new[] { ":K1ABC    :" + new string('a', 67) + "{501", ":K1ABC    :" + new string('b', 33) + "{502" }, form.Messages);
+            Assert.Equal(new[] { "501", "502" }, form.MessageID);
         }
 
         [Theory]

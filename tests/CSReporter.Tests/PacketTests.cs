@@ -150,11 +150,13 @@ namespace CSReporter.Tests
             });
 
             Assert.Equal(new[] { "Message" }, shown);
-            string message = "N0CALL>K1ABC,WIDE1-1,WIDE2-1::K1ABC    :on my way{1";
-            TestSupport.WaitFor(() => host.Sent.Count(frame => frame == message) == 1);
-            TestSupport.WaitFor(() => Messages(2).SequenceEqual(new[] { "N0CALL|K1ABC|on my way|1|False" }));
+            TestSupport.WaitFor(() => host.Sent.Length == 1);
+            string message = host.Sent[0];
+            Assert.Matches(@"^N0CALL>K1ABC,WIDE1-1,WIDE2-1::K1ABC    :on my way\{\d+$", message);
+            string number = message.Substring(message.IndexOf('{') + 1);
+            TestSupport.WaitFor(() => Messages(2).SequenceEqual(new[] { "N0CALL|K1ABC|on my way|" + number + "|False" }));
             TestSupport.WaitFor(() => host.Sent.Count(frame => frame == message) == 2, 6000);
-            host.Receive("K1ABC", "APRS", "", ":N0CALL   :ack1");
+            host.Receive("K1ABC", "APRS", "", ":N0CALL   :ack" + number);
             TestSupport.WaitFor(() => Messages(2).All(row => row.EndsWith("|True")));
             DateTime end = DateTime.Now.AddSeconds(9);
             while (DateTime.Now < end) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
