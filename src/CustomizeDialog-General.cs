@@ -287,15 +287,15 @@ namespace CSReporter
 			longitudeTextBox.Text =					new Coordinate(Properties.Settings.Default.StationLongitude).ToDecMinuteString();
 		}
 
-		/// <summary>
-		/// One row a category: its name (Status1 .. Status16) and its Red, Yellow, Green and White
-		/// texts (Status1R .. Status16W).
-		/// </summary>
+		// The settings of one status label row: its name (Status1 .. Status16) and its Red,
+		// Yellow, Green and White texts (Status1R .. Status16W).
+		private static readonly string[] StatusLabelSuffixes = { "", "R", "Y", "G", "W" };
+
 		private void StatusLabelsInit() {
 			statusLabelsDataGridView.Rows.Clear();
 			for (int i = 1; i <= 16; i++) {
-				statusLabelsDataGridView.Rows.Add(Properties.Settings.Default["Status" + i], Properties.Settings.Default["Status" + i + "R"],
-					Properties.Settings.Default["Status" + i + "Y"], Properties.Settings.Default["Status" + i + "G"], Properties.Settings.Default["Status" + i + "W"]);
+				object[] labels = Array.ConvertAll(StatusLabelSuffixes, suffix => Properties.Settings.Default["Status" + i + suffix]);
+				statusLabelsDataGridView.Rows.Add(labels);
 			}
 		}
 
@@ -360,11 +360,10 @@ namespace CSReporter
 
 		private void StatusLabelsUpdate() {
 			statusLabelsDataGridView.EndEdit();
-			string[] suffixes = { "", "R", "Y", "G", "W" };
 			for (int i = 1; i <= 16; i++) {
-				for (int column = 0; column < suffixes.Length; column++) {
+				for (int column = 0; column < StatusLabelSuffixes.Length; column++) {
 					object label = statusLabelsDataGridView.Rows[i - 1].Cells[column].Value;
-					Properties.Settings.Default["Status" + i + suffixes[column]] = label == null ? "" : label.ToString().Trim();
+					Properties.Settings.Default["Status" + i + StatusLabelSuffixes[column]] = label == null ? "" : label.ToString().Trim();
 				}
 			}
 		}

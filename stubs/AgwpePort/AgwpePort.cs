@@ -193,7 +193,7 @@ namespace AgwpePort
 
         public byte DataKind { get; private set; }
 
-        public int DataLen { get; private set; }
+        internal int DataLen { get; private set; }
     }
 
     public class AgwpeEventArgs : EventArgs

@@ -79,14 +79,6 @@ namespace System.Data.SqlServerCe
         private readonly SqliteCommand inner = new SqliteCommand();
         private SqlCeConnection connection;
 
-        public SqlCeCommand() { }
-
-        public SqlCeCommand(string commandText, SqlCeConnection connection)
-        {
-            CommandText = commandText;
-            this.connection = connection;
-        }
-
         public override string CommandText { get; set; }
 
         public override int CommandTimeout { get; set; }

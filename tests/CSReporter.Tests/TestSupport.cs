@@ -38,7 +38,8 @@ namespace CSReporter.Tests
             using (SqlCeConnection connection = new SqlCeConnection(Properties.Settings.Default.esp_dataCEConnectionString))
             {
                 connection.Open();
-                return new SqlCeCommand(sql, connection).ExecuteScalar();
+                SqlCeCommand command = new SqlCeCommand { Connection = connection, CommandText = sql };
+                return command.ExecuteScalar();
             }
         }
 
@@ -47,7 +48,7 @@ namespace CSReporter.Tests
             DataTable table = new DataTable();
             using (SqlCeConnection connection = new SqlCeConnection(Properties.Settings.Default.esp_dataCEConnectionString))
             {
-                new SqlCeDataAdapter { SelectCommand = new SqlCeCommand(sql, connection) }.Fill(table);
+                new SqlCeDataAdapter { SelectCommand = new SqlCeCommand { Connection = connection, CommandText = sql } }.Fill(table);
             }
             return table;
         }
@@ -59,7 +60,12 @@ namespace CSReporter.Tests
 
         public static object Call(object owner, string name, params object[] args)
         {
-            return owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
+            return Call(owner, owner.GetType(), name, args);
+        }
+
+        public static object Call(object owner, Type type, string name, params object[] args)
+        {
+            return type.GetMethod(name, BindingFlags.Static | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
         }
 
         /// <summary>
