@@ -141,6 +141,23 @@ namespace CSReporter.Tests
         }
 
         [Fact]
+        public void KmlWithoutMappedReportsLooksAtZero()
+        {
+            string dir = TestSupport.NewDataDirectory();
+            AddReport("K2DEF", "GWWWWWWWWWWWWWWW", 0, 0);
+            MainForm main = TestSupport.StartMainForm();
+            string file = Path.Combine(dir, "map.kml");
+
+            main.WriteKML(file);
+
+            string kml = File.ReadAllText(file);
+            Assert.Contains("<longitude>0</longitude>", kml);
+            Assert.Contains("<latitude>0</latitude>", kml);
+            Assert.DoesNotContain("<Placemark", kml);
+            main.Close();
+        }
+
+        [Fact]
         public void PrintPagesTheWholeReportText()
         {
             TestSupport.NewDataDirectory();
