@@ -1,16 +1,19 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace CSReporter
 {
     /// <summary>
-    /// Dialog for the known stations (tbStation): rows can be added, changed and deleted in the
-    /// grid. OK stores the changes and returns OK; Cancel stores nothing.
+    /// Dialog for the known stations (tbStation): rows are changed and deleted in the grid, and
+    /// added with the Add button. OK stores the changes and returns OK; Cancel stores nothing.
     /// </summary>
     public class EditStationsDialog : Form
     {
         internal System.Windows.Forms.DataGridView StationDataGridView;
         internal System.Windows.Forms.DataGridViewTextBoxColumn StationColumn;
+        internal System.Windows.Forms.TextBox NewStationTextBox;
+        internal System.Windows.Forms.Button Add_Button;
         internal System.Windows.Forms.Button OK_Button;
         internal System.Windows.Forms.Button Cancel_Button;
         private esp_dataCEDataSet esp_dataCEDataSet;
@@ -33,9 +36,18 @@ namespace CSReporter
             this.tbStationBindingSource.MoveLast();
         }
 
+        // Mono's grid fails on a bound new row, so new stations come from the text box.
+        private void Add_Button_Click(object sender, EventArgs e)
+        {
+            string station = this.NewStationTextBox.Text.Trim().ToUpper();
+            if (station.Length > 0 && this.esp_dataCEDataSet.tbStation.Rows.Find(station) == null)
+                this.AddNewStation(station);
+            this.NewStationTextBox.Text = "";
+        }
+
         private void OK_Button_Click(object sender, EventArgs e)
         {
-            this.Validate();
+            this.StationDataGridView.EndEdit();
             this.tbStationBindingSource.EndEdit();
             this.tbStationTableAdapter.Update(this.esp_dataCEDataSet.tbStation);
             this.DialogResult = DialogResult.OK;
@@ -56,6 +68,17 @@ namespace CSReporter
                 editor.CharacterCasing = CharacterCasing.Upper;
         }
 
+        // Mono's grid fails when it deletes several selected rows itself, so the Delete key's rows
+        // are deleted here and the grid finds none left to delete.
+        private void StationDataGridView_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Delete)
+                return;
+            foreach (System.Data.DataRow row in this.StationDataGridView.SelectedRows.Cast<DataGridViewRow>().Select(gridRow => ((System.Data.DataRowView)gridRow.DataBoundItem).Row).ToList())
+                row.Delete();
+            this.StationDataGridView.ClearSelection();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
@@ -70,6 +93,8 @@ namespace CSReporter
             this.components = new System.ComponentModel.Container();
             this.StationDataGridView = new System.Windows.Forms.DataGridView();
             this.StationColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.NewStationTextBox = new System.Windows.Forms.TextBox();
+            this.Add_Button = new System.Windows.Forms.Button();
             this.OK_Button = new System.Windows.Forms.Button();
             this.Cancel_Button = new System.Windows.Forms.Button();
             this.esp_dataCEDataSet = new esp_dataCEDataSet();
@@ -82,15 +107,17 @@ namespace CSReporter
             //
             // StationDataGridView
             //
+            this.StationDataGridView.AllowUserToAddRows = false;
             this.StationDataGridView.AutoGenerateColumns = false;
             this.StationDataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
                 this.StationColumn});
             this.StationDataGridView.DataSource = this.tbStationBindingSource;
             this.StationDataGridView.Location = new System.Drawing.Point(12, 12);
             this.StationDataGridView.Name = "StationDataGridView";
-            this.StationDataGridView.Size = new System.Drawing.Size(240, 250);
+            this.StationDataGridView.Size = new System.Drawing.Size(240, 221);
             this.StationDataGridView.TabIndex = 0;
             this.StationDataGridView.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.StationDataGridView_EditingControlShowing);
+            this.StationDataGridView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.StationDataGridView_KeyDown);
             //
             // StationColumn
             //
@@ -100,12 +127,30 @@ namespace CSReporter
             this.StationColumn.MaxInputLength = 10;
             this.StationColumn.Name = "StationColumn";
             //
+            // NewStationTextBox
+            //
+            this.NewStationTextBox.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.NewStationTextBox.Location = new System.Drawing.Point(12, 241);
+            this.NewStationTextBox.MaxLength = 10;
+            this.NewStationTextBox.Name = "NewStationTextBox";
+            this.NewStationTextBox.Size = new System.Drawing.Size(159, 20);
+            this.NewStationTextBox.TabIndex = 1;
+            //
+            // Add_Button
+            //
+            this.Add_Button.Location = new System.Drawing.Point(177, 240);
+            this.Add_Button.Name = "Add_Button";
+            this.Add_Button.Size = new System.Drawing.Size(75, 23);
+            this.Add_Button.TabIndex = 2;
+            this.Add_Button.Text = "Add";
+            this.Add_Button.Click += new System.EventHandler(this.Add_Button_Click);
+            //
             // OK_Button
             //
             this.OK_Button.Location = new System.Drawing.Point(96, 270);
             this.OK_Button.Name = "OK_Button";
             this.OK_Button.Size = new System.Drawing.Size(75, 23);
-            this.OK_Button.TabIndex = 1;
+            this.OK_Button.TabIndex = 3;
             this.OK_Button.Text = "OK";
             this.OK_Button.Click += new System.EventHandler(this.OK_Button_Click);
             //
@@ -114,7 +159,7 @@ namespace CSReporter
             this.Cancel_Button.Location = new System.Drawing.Point(177, 270);
             this.Cancel_Button.Name = "Cancel_Button";
             this.Cancel_Button.Size = new System.Drawing.Size(75, 23);
-            this.Cancel_Button.TabIndex = 2;
+            this.Cancel_Button.TabIndex = 4;
             this.Cancel_Button.Text = "Cancel";
             this.Cancel_Button.Click += new System.EventHandler(this.Cancel_Button_Click);
             //
@@ -136,6 +181,8 @@ namespace CSReporter
             this.CancelButton = this.Cancel_Button;
             this.ClientSize = new System.Drawing.Size(264, 305);
             this.Controls.Add(this.StationDataGridView);
+            this.Controls.Add(this.NewStationTextBox);
+            this.Controls.Add(this.Add_Button);
             this.Controls.Add(this.OK_Button);
             this.Controls.Add(this.Cancel_Button);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;

@@ -16,25 +16,33 @@ namespace CSReporter.Tests
         public void EditStationsAddsAndDeletesAndTheReportFormCompletesThem()
         {
             TestSupport.NewDataDirectory();
-            TestSupport.Sql("INSERT INTO tbStation (Station) VALUES ('K1ABC')");
+            TestSupport.Sql("INSERT INTO tbStation (Station) VALUES ('K1ABC'), ('K4DEL')");
             MainForm main = TestSupport.StartMainForm();
 
             TestSupport.Answering(() => main.EditStationsToolStripMenuItem.PerformClick(), form =>
             {
-                BindingSource stations = TestSupport.Get<BindingSource>(form, "tbStationBindingSource");
-                foreach (string station in new[] { "K2DEF", "K3GHI" })
+                EditStationsDialog editor = (EditStationsDialog)form;
+                DataGridView grid = editor.StationDataGridView;
+                foreach (string station in new[] { "w1aw", "K2XYZ" })
                 {
-                    ((System.Data.DataRowView)stations.AddNew())["Station"] = station;
-                    stations.EndEdit();
+                    editor.NewStationTextBox.Text = station;
+                    editor.Add_Button.PerformClick();
                 }
-                stations.RemoveAt(0);
-                ((EditStationsDialog)form).OK_Button.PerformClick();
+                // K4DEL and W1AW are deleted together: their rows selected, then the Delete key.
+                grid.ClearSelection();
+                grid.Rows[1].Selected = grid.Rows[2].Selected = true;
+                TestSupport.Call(grid, typeof(DataGridView), "OnKeyDown", new KeyEventArgs(Keys.Delete));
+                // A renamed cell that was not ended with Enter.
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "K1ABD";
+                editor.OK_Button.PerformClick();
             });
 
-            Assert.Equal(new[] { "K2DEF", "K3GHI" }, Stations());
+            Assert.Equal(new[] { "K1ABD", "K2XYZ" }, Stations());
             ReportForm report = new ReportForm(main);
             report.Show();
-            Assert.Equal(new[] { "K2DEF", "K3GHI" }, report.StationTextBox.AutoCompleteCustomSource.Cast<string>());
+            Assert.Equal(new[] { "K1ABD", "K2XYZ" }, report.StationTextBox.AutoCompleteCustomSource.Cast<string>());
             report.Close();
             main.Close();
         }
