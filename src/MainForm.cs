@@ -234,6 +234,9 @@ namespace CSReporter
             if (mainOpenFileDialog.ShowDialog() == DialogResult.OK)
             {
                 Properties.Settings.Default.DataDir = Path.GetDirectoryName(mainOpenFileDialog.FileName);
+                // Mono saves a setting still at its built-in default as empty, so each is assigned first.
+                foreach (System.Configuration.SettingsProperty setting in Properties.Settings.Default.Properties)
+                    Properties.Settings.Default[setting.Name] = Properties.Settings.Default[setting.Name];
                 Properties.Settings.Default.Save();
                 AppDomain.CurrentDomain.SetData("DataDirectory", Properties.Settings.Default.DataDir);
                 this.tbMessageTableAdapter.FillByType(this.esp_dataCEDataSet.tbMessage, selectedMessageFolder);
@@ -250,6 +253,7 @@ namespace CSReporter
             // save data internally
             this.Validate();
             // Pending grid edits are committed before Update, so they are written to the database.
+            this.TbStatusReportDataGridView.EndEdit();
             this.tbStatusReportBindingSource.EndEdit();
             this.tbStatusReportTableAdapter.Update(this.esp_dataCEDataSet.tbStatusReport);
             this.ReloadReportDataToolStripMenuItem_Click(this, null);
@@ -257,10 +261,10 @@ namespace CSReporter
 
         private void SaveAsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            mainSaveFileDialog.ShowDialog();
+            DialogResult result = mainSaveFileDialog.ShowDialog();
 
             // FilterIndex is 1-based and follows the filter order: rtf, txt, html, kml, xml.
-            if (mainSaveFileDialog.FileName.Length > 0)
+            if (result == DialogResult.OK && mainSaveFileDialog.FileName.Length > 0)
             {
                 // user clicked on OK
                 StreamWriter writer;
@@ -426,6 +430,7 @@ namespace CSReporter
         #region "CSR Clicked"
         private void printToolStripButton_Click(object sender, EventArgs e)
         {
+            PrintDocument.PrintController = new System.Drawing.Printing.StandardPrintController();
             PrintDocument.Print();
         }
 
@@ -957,6 +962,9 @@ namespace CSReporter
         #region "DataGridView control events"
         private void TbStatusReportDataGridView_MouseDoubleClick(object sender, MouseEventArgs e)
         {
+            // The double-click also opened the cell's editor; it is closed before the report
+            // form's save reloads the table.
+            this.TbStatusReportDataGridView.EndEdit();
             ReportForm ESPReportDlg = new ReportForm(this);
             ESPReportDlg.EditReportGridData((DataRowView)tbStatusReportBindingSource.Current);
             ESPReportDlg.Show();

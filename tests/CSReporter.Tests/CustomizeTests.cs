@@ -144,6 +144,10 @@ namespace CSReporter.Tests
             TestSupport.Sql("INSERT INTO tbStatusReport (Station, StatusCode, ReportTime, ReportNo) VALUES ('K7OTH', 'WWWWWWWWWWWWWWWW', '2026-12-01 10:00:00', '5')");
             TestSupport.Sql("INSERT INTO tbMessage (FromCall, ToCall, Message, Type, MessageID) VALUES ('K1ABC', 'N0CALL', 'from the copy', 0, '1')");
             string first = TestSupport.NewDataDirectory();
+            // As at a first start: no settings have been saved yet.
+            foreach (string file in Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "user.config", SearchOption.AllDirectories))
+                if (file.Contains("CSReporter.Tests_")) File.Delete(file);
+            Properties.Settings.Default.Reload();
 
             TestSupport.Answering(() => main.DataFilesToolStripMenuItem.PerformClick(), dialog => TestSupport.ChooseFile(dialog, 1, Path.Combine(other, "esp_data.sdf")));
 
@@ -151,6 +155,8 @@ namespace CSReporter.Tests
             Assert.Equal("from the copy", TestSupport.Get<esp_dataCEDataSet>(main, "esp_dataCEDataSet").tbMessage.Rows[0]["Message"]);
             Properties.Settings.Default.Reload();
             Assert.Equal(other, Properties.Settings.Default.DataDir);
+            Assert.Equal("localhost", Properties.Settings.Default.AGWHost);
+            Assert.Equal("Status 1", Properties.Settings.Default.Status1);
             main.Close();
         }
     }

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -23,9 +24,11 @@ namespace CSReporter.Tests
             TestSupport.Sql("INSERT INTO tbStation (Station) VALUES ('K1ABC')");
             MainForm main = TestSupport.StartMainForm();
 
-            ReportForm report = new ReportForm(main);
-            report.EditReportGridData((DataRowView)main.TbStatusReportDataGridView.Rows[0].DataBoundItem);
-            report.Show();
+            // A double-click on a cell also opens its editor.
+            main.TbStatusReportDataGridView.CurrentCell = main.TbStatusReportDataGridView.Rows[0].Cells[4];
+            main.TbStatusReportDataGridView.BeginEdit(true);
+            TestSupport.Call(main, "TbStatusReportDataGridView_MouseDoubleClick", main, null);
+            ReportForm report = Application.OpenForms.OfType<ReportForm>().Single();
             Assert.Equal("09:45", report.IncidentTimeTextBox.Text);
             Assert.True(report.Red1.Checked);
             report.Yellow1.Checked = true;
@@ -37,6 +40,7 @@ namespace CSReporter.Tests
             Assert.Equal("YWWWWWWWWWWWWWWW", stored.Rows[1]["StatusCode"]);
             Assert.Equal("09:45", stored.Rows[1]["IncidentTime"]);
             Assert.Equal(1L, TestSupport.Sql("SELECT COUNT(*) FROM tbReportIndex"));
+            Assert.Equal(2, main.TbStatusReportDataGridView.Rows.Count);
             report.Close();
             main.Close();
         }
@@ -48,7 +52,10 @@ namespace CSReporter.Tests
             AddReport("K1ABC", "RWWWWWWWWWWWWWWW", 0, 0);
             MainForm main = TestSupport.StartMainForm();
 
-            main.TbStatusReportDataGridView.Rows[0].Cells[4].Value = "power back";
+            // Typed into the cell's editor, not ended with Enter.
+            main.TbStatusReportDataGridView.CurrentCell = main.TbStatusReportDataGridView.Rows[0].Cells[4];
+            main.TbStatusReportDataGridView.BeginEdit(true);
+            main.TbStatusReportDataGridView.EditingControl.Text = "power back";
             main.SaveToolStripMenuItem.PerformClick();
 
             Assert.Equal("power back", TestSupport.Sql("SELECT Comments FROM tbStatusReport"));
@@ -112,6 +119,22 @@ namespace CSReporter.Tests
             main.Close();
         }
 
+        [Fact]
+        public void SaveAsCancelledWritesNothing()
+        {
+            string dir = TestSupport.NewDataDirectory();
+            AddReport("K1ABC", "RWWWWWWWWWWWWWWW", 0, 0);
+            MainForm main = TestSupport.StartMainForm();
+            string file = Path.Combine(dir, "rep.xml");
+            TestSupport.Answering(() => main.SaveAsToolStripMenuItem.PerformClick(), dialog => TestSupport.ChooseFile(dialog, 5, file));
+            File.Delete(file);
+
+            TestSupport.Answering(() => main.SaveAsToolStripMenuItem.PerformClick(), dialog => dialog.CancelButton.PerformClick());
+
+            Assert.False(File.Exists(file));
+            main.Close();
+        }
+
         /// <summary>
         /// The KML map has a placemark for each report with a position, centred on them.
         /// </summary>
@@ -164,12 +187,34 @@ namespace CSReporter.Tests
             for (int i = 0; i < 30; i++)
                 AddReport("K1ABC", "RYGWRYGWRYGWRYGW", 0, 0);
             MainForm main = TestSupport.StartMainForm();
-            var preview = new System.Drawing.Printing.PreviewPrintController();
-            main.PrintDocument.PrintController = preview;
+            int pages = 0;
+            main.PrintDocument.PrintPage += (sender, e) => pages++;
 
+            TestSupport.Answering(() => main.PrintPreviewToolStripMenuItem.PerformClick(), preview => { Application.DoEvents(); preview.Close(); });
+
+            Assert.True(pages > 1);
+            main.Close();
+        }
+
+        /// <summary>
+        /// Print and Print Preview share one document: each still previews or prints after the
+        /// other, in any order.
+        /// </summary>
+        [Fact]
+        public void PrintAndPreviewWorkInAnyOrder()
+        {
+            TestSupport.NewDataDirectory();
+            AddReport("K1ABC", "RWWWWWWWWWWWWWWW", 0, 0);
+            MainForm main = TestSupport.StartMainForm();
+            var previewed = new System.Collections.Generic.List<bool>();
+            main.PrintDocument.BeginPrint += (sender, e) => previewed.Add(main.PrintDocument.PrintController.IsPreview);
+
+            TestSupport.Answering(() => main.PrintPreviewToolStripMenuItem.PerformClick(), preview => { Application.DoEvents(); preview.Close(); });
+            TestSupport.Answering(() => main.PrintToolStripMenuItem.PerformClick(), dialog => dialog.AcceptButton.PerformClick());
             main.printToolStripButton.PerformClick();
+            TestSupport.Answering(() => main.PrintPreviewToolStripMenuItem.PerformClick(), preview => { Application.DoEvents(); preview.Close(); });
 
-            Assert.True(preview.GetPreviewPageInfo().Length > 1);
+            Assert.Equal(new[] { true, false, false, true }, previewed);
             main.Close();
         }
     }
