@@ -180,6 +180,13 @@ namespace CSReporter.Tests
             main.Close();
         }
 
+        // Lets the preview draw its pages, which prints them through the document, then closes it.
+        private static void ClosePreview(Form preview)
+        {
+            Application.DoEvents();
+            preview.Close();
+        }
+
         [Fact]
         public void PrintPagesTheWholeReportText()
         {
@@ -190,7 +197,7 @@ namespace CSReporter.Tests
             int pages = 0;
             main.PrintDocument.PrintPage += (sender, e) => pages++;
 
-            TestSupport.Answering(() => main.PrintPreviewToolStripMenuItem.PerformClick(), preview => { Application.DoEvents(); preview.Close(); });
+            TestSupport.Answering(() => main.PrintPreviewToolStripMenuItem.PerformClick(), ClosePreview);
 
             Assert.True(pages > 1);
             main.Close();
@@ -209,10 +216,10 @@ namespace CSReporter.Tests
             var previewed = new System.Collections.Generic.List<bool>();
             main.PrintDocument.BeginPrint += (sender, e) => previewed.Add(main.PrintDocument.PrintController.IsPreview);
 
-            TestSupport.Answering(() => main.PrintPreviewToolStripMenuItem.PerformClick(), preview => { Application.DoEvents(); preview.Close(); });
+            TestSupport.Answering(() => main.PrintPreviewToolStripMenuItem.PerformClick(), ClosePreview);
             TestSupport.Answering(() => main.PrintToolStripMenuItem.PerformClick(), dialog => dialog.AcceptButton.PerformClick());
             main.printToolStripButton.PerformClick();
-            TestSupport.Answering(() => main.PrintPreviewToolStripMenuItem.PerformClick(), preview => { Application.DoEvents(); preview.Close(); });
+            TestSupport.Answering(() => main.PrintPreviewToolStripMenuItem.PerformClick(), ClosePreview);
 
             Assert.Equal(new[] { true, false, false, true }, previewed);
             main.Close();
