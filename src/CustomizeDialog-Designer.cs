@@ -84,6 +84,7 @@ namespace CSReporter {
 		internal System.Windows.Forms.TabPage StatusLabelsTabPage;
 		internal System.Windows.Forms.DataGridView statusLabelsDataGridView;
 		internal System.Windows.Forms.FolderBrowserDialog DataFolderDialog;
+		internal System.Windows.Forms.OpenFileDialog IconFileDialog;
 		private System.Windows.Forms.TextBox callSignTextBox;
 		private System.Windows.Forms.Label label17;
 		private System.Windows.Forms.CheckBox beaconCheckBox;
@@ -218,6 +219,7 @@ namespace CSReporter {
 			this.StatusLabelsTabPage = new System.Windows.Forms.TabPage();
 			this.statusLabelsDataGridView = new System.Windows.Forms.DataGridView();
 			this.DataFolderDialog = new System.Windows.Forms.FolderBrowserDialog();
+			this.IconFileDialog = new System.Windows.Forms.OpenFileDialog();
 			this.toolTip = new System.Windows.Forms.ToolTip(this.components);
 			this.configDataSet = new CSReporter.configDataSet();
 			this.CustomizeTabControl.SuspendLayout();

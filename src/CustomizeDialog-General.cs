@@ -85,26 +85,26 @@ namespace CSReporter
 		}
 
 		/// <summary>
-		/// The icon boxes also get a folder path from the folder browser, not an icon file.
+		/// The icon boxes get the icon file chosen in the file dialog.
 		/// </summary>
 		private void redIconDialogButton_Click(object sender, System.EventArgs e) {
-			if (DataFolderDialog.ShowDialog() == DialogResult.OK)
-				redIconTextBox.Text = DataFolderDialog.SelectedPath;
+			if (IconFileDialog.ShowDialog() == DialogResult.OK)
+				redIconTextBox.Text = IconFileDialog.FileName;
 		}
 
 		private void yellowIconDialogButton_Click(object sender, System.EventArgs e) {
-			if (DataFolderDialog.ShowDialog() == DialogResult.OK)
-				yellowIconTextBox.Text = DataFolderDialog.SelectedPath;
+			if (IconFileDialog.ShowDialog() == DialogResult.OK)
+				yellowIconTextBox.Text = IconFileDialog.FileName;
 		}
 
 		private void greenIconDialogButton_Click(object sender, System.EventArgs e) {
-			if (DataFolderDialog.ShowDialog() == DialogResult.OK)
-				greenIconTextBox.Text = DataFolderDialog.SelectedPath;
+			if (IconFileDialog.ShowDialog() == DialogResult.OK)
+				greenIconTextBox.Text = IconFileDialog.FileName;
 		}
 
 		private void whiteIconDialogButton_Click(object sender, System.EventArgs e) {
-			if (DataFolderDialog.ShowDialog() == DialogResult.OK)
-				whiteIconTextBox.Text = DataFolderDialog.SelectedPath;
+			if (IconFileDialog.ShowDialog() == DialogResult.OK)
+				whiteIconTextBox.Text = IconFileDialog.FileName;
 		}
 
 		/// <summary>
@@ -384,8 +384,8 @@ namespace CSReporter
 				// so the folder itself is not checked, and a bad path raises ArgumentException,
 				// handled below.
 				if (System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(this.kmlFileLocationTextBox.Text.Trim()))) {
+					System.IO.StreamWriter writer = null;
 					try {
-						System.IO.StreamWriter writer;
 						// Trailing backslashes are removed before exactly one is added, so
 						// C:\Maps\ and C:\Maps both give C:\Maps\Event.kml.
 						string _file = System.IO.Path.GetFullPath(this.kmlFileLocationTextBox.Text.Trim()).TrimEnd('\\') + "\\" + this.eventNameTextBox.Text.Trim() + ".kml";
@@ -412,6 +412,7 @@ namespace CSReporter
 						"</kml>");
 						writer.Close();
 					} catch (Exception e1) {
+						if (writer != null) writer.Close();
 						// Write errors are shown to the operator and never rethrown, so the dialog
 						// stays open.
 						System.Windows.Forms.MessageBox.Show(e1.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -307,7 +307,7 @@ namespace CSReporter
             if (Directory.Exists(Path.GetDirectoryName(fileName)))
             {
                 // create KML file and save data
-                StreamWriter writer;
+                StreamWriter writer = null;
                 // This index is also passed to GetLocationString and GetIconColor, so it must
                 // refer to the same tbStatusReport row.
                 int i = 0;
@@ -399,6 +399,7 @@ namespace CSReporter
                 }
                 catch (Exception ex)
                 {
+                    if (writer != null) writer.Close();
                     MessageBox.Show(ex.Message);
                 }
             }
@@ -1176,12 +1177,12 @@ namespace CSReporter
                         // (2) beats addressed to us (0).
                         type = 3;
 
-                        if (pkt.MsgAddressee.ToUpper().Trim() == Properties.Settings.Default.CallSign.Trim())
+                        if (pkt.MsgAddressee.ToUpper().Trim() == Properties.Settings.Default.CallSign.Trim().ToUpper())
                         {
                             type = 0;
                         }
 
-                        if (source == Properties.Settings.Default.CallSign)
+                        if (source == Properties.Settings.Default.CallSign.Trim().ToUpper())
                         {
                             type = 2;
                         }
@@ -1193,7 +1194,7 @@ namespace CSReporter
                         {
                             // Acknowledgement: remove ACK prefix from text message to get msgID to acknowledge
                             tbMessageTableAdapter.Update(source.Trim(), pkt.MsgText.Trim().Substring(3));
-                            if (source == Properties.Settings.Default.CallSign)
+                            if (source == Properties.Settings.Default.CallSign.Trim().ToUpper())
                             {
                                 // Our own outgoing acks were already handled as updates, so they
                                 // are neither listed nor refreshed.
@@ -1235,7 +1236,7 @@ namespace CSReporter
                         msgTreeView.Nodes[type].NodeFont = new Font(msgTreeView.Nodes[type].NodeFont.FontFamily, 9, FontStyle.Bold);
                     }
                     // Send ACK if heard msg (type = 0) is valid
-                    if (type == 0 & pkt.MsgNumber.Trim().Length > 0 & source != Properties.Settings.Default.CallSign)
+                    if (type == 0 & pkt.MsgNumber.Trim().Length > 0 & source != Properties.Settings.Default.CallSign.Trim().ToUpper())
                     {
                         // BeginInvoke queues the send until after the current Invoke body returns,
                         // so the transmit does not run inside the record step. The addressee is
